@@ -14,9 +14,10 @@ public class Movement : MonoBehaviour {
     // Update is called once per frame
     void Update () {
         Debug.Log(body.velocity.magnitude);
-        if (body.velocity.magnitude < speedMax)
+        updateMovement();
+        if (body.velocity.magnitude > speedMax)
         {
-            updateMovement();    
+            body.velocity *= speedMax / body.velocity.magnitude;
         }
     }
 
